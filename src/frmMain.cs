@@ -88,7 +88,7 @@ public partial class frmMain : Form
         catch (Exception ex) { MsgFatal(ex.Message, MethodBase.GetCurrentMethod().Name); }
     }
 
-    void MsgFatal(string pErr, string pMethod)
+    internal static void MsgFatal(string pErr, string pMethod)
     {
         Cursor.Current = Cursors.Default;
         _ = MessageBox.Show($"The following unexpected error has occurred:\r\n\r\n" +

@@ -1,0 +1,14 @@
+namespace GarroTec;
+
+static class Program
+{
+    /// <summary>
+    /// The main entry point for the application.
+    /// </summary>
+    [STAThread]
+    static void Main()
+    {
+        Application.EnableVisualStyles();
+        Application.Run(new frmMain());
+    }
+}
