@@ -203,7 +203,7 @@ public partial class frmMain : Form
     void HelpMenuStrip_ItemClicked(object sender, ToolStripItemClickedEventArgs e) { }
     void btnHelp_MouseUp(object sender, MouseEventArgs e)
     {
-        HelpMenu.Show(this, new Point(e.X, e.Y));
+        HelpMenu.Show(btnHelp, new Point(e.X, e.Y));
     }
 
     void HelpMenuItemHelp_Click(object sender, EventArgs e)
